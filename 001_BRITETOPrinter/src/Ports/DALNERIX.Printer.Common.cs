@@ -1,9 +1,4 @@
-using System.Windows.Forms;
 using BRITETO.EntLib.Ports;
-using System.Xml.Serialization;
-using System.Security.Principal;
-using System.Security.AccessControl;
-using BRITETO.EntLib;
 
 
 
@@ -15,7 +10,7 @@ namespace BRITETO.Printer.Ports
     /// This adds nothing to SerialPortObject. It exposes the port type under
     /// BRITETO.Printer.Ports.
     /// </summary>
-    public class SerialPort : BRITETO.EntLib.Ports.SerialPortObject
+    public class SerialPort : SerialPortObject
     {
         public SerialPort()
         {
