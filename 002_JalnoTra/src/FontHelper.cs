@@ -10,7 +10,7 @@ namespace JalnoTra
         /// stay alive for the whole process; disposing it would break rendering everywhere it is
         /// assigned.
         /// </summary>
-        private static readonly System.Drawing.Font KoreanFont = new System.Drawing.Font("Arial", 6.5f);
+        private static readonly Font KoreanFont = new Font("Arial", 6.5f);
 
         public static void ApplyKoreanFont(Control control)
         {
